@@ -42,8 +42,8 @@ namespace WoW_Booster
                     try
                     {
                         // Both arrays hold at most MAX_CONNECTIONS entries; a 31st enabled adapter
-                        // throws IndexOutOfRangeException, the empty catch swallows it, and that
-                        // adapter is silently left off the grid.
+                        // throws IndexOutOfRangeException, and the catch reports that adapter as
+                        // left off the grid.
                         networkInterfacesSettingId[numberOfNetworkInterfaces] = (string)MacInfo["SettingID"];
                         networkInterfaces[numberOfNetworkInterfaces] = (string)MacInfo["Description"];
 
@@ -53,7 +53,10 @@ namespace WoW_Booster
                         InterfaceDataGridView.Rows.Add((string)MacInfo["Description"], true, (string)MacInfo["SettingID"]);
                         numberOfNetworkInterfaces++;
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("A Network Interface could not be listed: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
 
@@ -82,23 +85,26 @@ namespace WoW_Booster
                             RegistryKey son = networkClassKey.OpenSubKey(networkClassSubKeyNames[k]);
                             if (son != null)
                             {
-                                // The binary search assumes networkInterfacesSettingId is sorted
-                                // over its first numberOfNetworkInterfaces entries; WMI fills it
-                                // in enumeration order, and nothing here sorts it.
-                                int foundIt = Array.BinarySearch<string>(networkInterfacesSettingId, 0, numberOfNetworkInterfaces, networkClassSubKeyNames[k]);
+                                // WMI fills networkInterfacesSettingId in enumeration order, so
+                                // its first numberOfNetworkInterfaces entries are searched in turn.
+                                int foundIt = Array.IndexOf<string>(networkInterfacesSettingId, networkClassSubKeyNames[k], 0, numberOfNetworkInterfaces);
                                 if (foundIt >= 0)
                                 {
                                     RegistryKey whatkind = son.OpenSubKey("connection");
                                     if (whatkind != null)
                                     {
                                         whatkind.GetValue("Name");
+                                        whatkind.Close();
                                     }
                                 }
+                                son.Close();
                             }
                         }
                     }
+                    networkClassKey.Close();
                 }
             }
+            currentControlSetRegistryKey.Close();
         }
 
         private void MainForm_Load(object sender, EventArgs e)
@@ -138,8 +144,10 @@ namespace WoW_Booster
                     // The NumericUpDown value is a decimal; with the designer's default range of 0
                     // to 100 and initial value 1 it fits a DWORD.
                     networkInterfaceRegistryKey.SetValue("TcpAckFrequency", TcpAckFrequencyNumericUpDown.Value, RegistryValueKind.DWord);
+                    networkInterfaceRegistryKey.Close();
                 }
             }
+            currentControlSetRegistryKey.Close();
         }
 
         private void UnsetTcpAckFrequency() 
@@ -167,8 +175,10 @@ namespace WoW_Booster
                     // Passing false makes removal a no-op when the value was never set, so
                     // unsetting twice is harmless.
                     networkInterfaceRegistryKey.DeleteValue("TcpAckFrequency", false);
+                    networkInterfaceRegistryKey.Close();
                 }
             }
+            currentControlSetRegistryKey.Close();
 
         }
 
@@ -190,17 +200,22 @@ namespace WoW_Booster
                 //since it doesn't exist, we'll create it
                 msmqRegistryKey = softwareMicrosoftRegistryKey.CreateSubKey("MSMQ");
                 parametersRegistryKey = msmqRegistryKey.CreateSubKey("Parameters");
-                msmqRegistryKey.CreateSubKey("Setup");
-                parametersRegistryKey.CreateSubKey("OCMsetup");
+                msmqRegistryKey.CreateSubKey("Setup").Close();
+                parametersRegistryKey.CreateSubKey("OCMsetup").Close();
                 securityRegistryKey = parametersRegistryKey.CreateSubKey("Security");
-                parametersRegistryKey.CreateSubKey("setup");
+                parametersRegistryKey.CreateSubKey("setup").Close();
                 securityRegistryKey.SetValue("SecureDSCommunication", 0, RegistryValueKind.DWord);
+                securityRegistryKey.Close();
+                parametersRegistryKey.Close();
             }
 
             // Reopened even after creation so both branches reach Parameters through the same
             // writable handle.
             parametersRegistryKey = msmqRegistryKey.OpenSubKey("Parameters", true);
             parametersRegistryKey.SetValue("TCPNoDelay", 1, RegistryValueKind.DWord);
+            parametersRegistryKey.Close();
+            msmqRegistryKey.Close();
+            softwareMicrosoftRegistryKey.Close();
         }
 
         private void UnsetNagle()
@@ -210,6 +225,7 @@ namespace WoW_Booster
             SetNagle();
             RegistryKey parametersRegistryKey = currentMachineRegistry.OpenSubKey(@"SOFTWARE\Microsoft\MSMQ\Parameters", true);
             parametersRegistryKey.DeleteValue("TCPNoDelay");
+            parametersRegistryKey.Close();
         }
 
         private void ApplyButton_Click(object sender, EventArgs e)
