@@ -27,30 +27,30 @@ namespace WoW_Booster
         private void GetInterfaces()
         {
             int i;
-            RegistryKey currentControlSetRegistryKey;
-            int currentControlSetRegistryKeyCount;
-            string[] currentControlSetRegistryKeyNames;
+            RegistryKey networkRegistryKey;
+            int networkRegistryKeyCount;
+            string[] networkRegistryKeyNames;
 
             ManagementClass SettingsManagementClass = new ManagementClass("Win32_NetworkAdapterConfiguration");
             ManagementObjectCollection networkInterfaceCollection = SettingsManagementClass.GetInstances();
-            foreach (ManagementObject MacInfo in networkInterfaceCollection)
+            foreach (ManagementObject networkAdapterConfiguration in networkInterfaceCollection)
             {
                 // Only adapters with IP enabled are listed, so disabled or unbound adapters never
                 // reach the grid or the registry writes.
-                if (Convert.ToBoolean(MacInfo["ipEnabled"]) == true)
+                if (Convert.ToBoolean(networkAdapterConfiguration["ipEnabled"]) == true)
                 {
                     try
                     {
                         // Both arrays hold at most MAX_CONNECTIONS entries; a 31st enabled adapter
                         // throws IndexOutOfRangeException, and the catch reports that adapter as
                         // left off the grid.
-                        networkInterfacesSettingId[numberOfNetworkInterfaces] = (string)MacInfo["SettingID"];
-                        networkInterfaces[numberOfNetworkInterfaces] = (string)MacInfo["Description"];
+                        networkInterfacesSettingId[numberOfNetworkInterfaces] = (string)networkAdapterConfiguration["SettingID"];
+                        networkInterfaces[numberOfNetworkInterfaces] = (string)networkAdapterConfiguration["Description"];
 
                         // Column order must match the designer: description, optimize checkbox
                         // defaulting to checked, then the hidden SettingID used as the registry
                         // subkey name.
-                        InterfaceDataGridView.Rows.Add((string)MacInfo["Description"], true, (string)MacInfo["SettingID"]);
+                        InterfaceDataGridView.Rows.Add((string)networkAdapterConfiguration["Description"], true, (string)networkAdapterConfiguration["SettingID"]);
                         numberOfNetworkInterfaces++;
                     }
                     catch (Exception ex)
@@ -68,13 +68,13 @@ namespace WoW_Booster
                 return;
             }
 
-            currentControlSetRegistryKey = currentMachineRegistry.OpenSubKey(@"SYSTEM\CurrentControlSet\control\Network");
-            currentControlSetRegistryKeyCount = currentControlSetRegistryKey.SubKeyCount;
-            currentControlSetRegistryKeyNames = currentControlSetRegistryKey.GetSubKeyNames();
+            networkRegistryKey = currentMachineRegistry.OpenSubKey(@"SYSTEM\CurrentControlSet\control\Network");
+            networkRegistryKeyCount = networkRegistryKey.SubKeyCount;
+            networkRegistryKeyNames = networkRegistryKey.GetSubKeyNames();
 
-            for (i = 0; i < currentControlSetRegistryKeyCount; i++)
+            for (i = 0; i < networkRegistryKeyCount; i++)
             {
-                RegistryKey networkClassKey = currentControlSetRegistryKey.OpenSubKey(currentControlSetRegistryKeyNames[i]);
+                RegistryKey networkClassKey = networkRegistryKey.OpenSubKey(networkRegistryKeyNames[i]);
                 if (networkClassKey != null)
                 {
                     string[] networkClassSubKeyNames = networkClassKey.GetSubKeyNames();
@@ -82,29 +82,29 @@ namespace WoW_Booster
                     {
                         for (int k = 0; k < networkClassSubKeyNames.Length; k++)
                         {
-                            RegistryKey son = networkClassKey.OpenSubKey(networkClassSubKeyNames[k]);
-                            if (son != null)
+                            RegistryKey networkInterfaceKey = networkClassKey.OpenSubKey(networkClassSubKeyNames[k]);
+                            if (networkInterfaceKey != null)
                             {
                                 // WMI fills networkInterfacesSettingId in enumeration order, so
                                 // its first numberOfNetworkInterfaces entries are searched in turn.
                                 int foundIt = Array.IndexOf<string>(networkInterfacesSettingId, networkClassSubKeyNames[k], 0, numberOfNetworkInterfaces);
                                 if (foundIt >= 0)
                                 {
-                                    RegistryKey whatkind = son.OpenSubKey("connection");
-                                    if (whatkind != null)
+                                    RegistryKey connectionKey = networkInterfaceKey.OpenSubKey("connection");
+                                    if (connectionKey != null)
                                     {
-                                        whatkind.GetValue("Name");
-                                        whatkind.Close();
+                                        connectionKey.GetValue("Name");
+                                        connectionKey.Close();
                                     }
                                 }
-                                son.Close();
+                                networkInterfaceKey.Close();
                             }
                         }
                     }
                     networkClassKey.Close();
                 }
             }
-            currentControlSetRegistryKey.Close();
+            networkRegistryKey.Close();
         }
 
         private void MainForm_Load(object sender, EventArgs e)
