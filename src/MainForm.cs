@@ -117,10 +117,10 @@ namespace WoW_Booster
 
         private void SetTcpAckFrequency()
         {
-            RegistryKey currentControlSetRegistryKey;
+            RegistryKey interfacesRegistryKey;
             RegistryKey networkInterfaceRegistryKey = null;
 
-            currentControlSetRegistryKey = this.currentMachineRegistry.OpenSubKey(@"SYSTEM\CurrentControlSet\Services\Tcpip\Parameters\Interfaces", true );
+            interfacesRegistryKey = this.currentMachineRegistry.OpenSubKey(@"SYSTEM\CurrentControlSet\Services\Tcpip\Parameters\Interfaces", true );
             
             foreach( DataGridViewRow row in InterfaceDataGridView.Rows )
             {
@@ -134,7 +134,7 @@ namespace WoW_Booster
                     // The SettingID GUID names the adapter's subkey under
                     // Tcpip\Parameters\Interfaces; a missing subkey reports an error and skips
                     // just that row.
-                    networkInterfaceRegistryKey = currentControlSetRegistryKey.OpenSubKey(row.Cells["SettingIDColumn"].Value.ToString(), true);
+                    networkInterfaceRegistryKey = interfacesRegistryKey.OpenSubKey(row.Cells["SettingIDColumn"].Value.ToString(), true);
                     if (networkInterfaceRegistryKey == null)
                     {
                         MessageBox.Show("Invalid Interface", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -147,15 +147,15 @@ namespace WoW_Booster
                     networkInterfaceRegistryKey.Close();
                 }
             }
-            currentControlSetRegistryKey.Close();
+            interfacesRegistryKey.Close();
         }
 
         private void UnsetTcpAckFrequency() 
         {
-            RegistryKey currentControlSetRegistryKey; 
+            RegistryKey interfacesRegistryKey; 
             RegistryKey networkInterfaceRegistryKey = null; 
             
-            currentControlSetRegistryKey = this.currentMachineRegistry.OpenSubKey(@"SYSTEM\CurrentControlSet\Services\Tcpip\Parameters\Interfaces", true);
+            interfacesRegistryKey = this.currentMachineRegistry.OpenSubKey(@"SYSTEM\CurrentControlSet\Services\Tcpip\Parameters\Interfaces", true);
             
             foreach( DataGridViewRow row in InterfaceDataGridView.Rows )
             {
@@ -165,7 +165,7 @@ namespace WoW_Booster
                     networkInterfaceRegistryKey = null;
 
                     
-                    networkInterfaceRegistryKey = currentControlSetRegistryKey.OpenSubKey(row.Cells["SettingIDColumn"].Value.ToString(), true);
+                    networkInterfaceRegistryKey = interfacesRegistryKey.OpenSubKey(row.Cells["SettingIDColumn"].Value.ToString(), true);
                     if (networkInterfaceRegistryKey == null)
                     {
                         MessageBox.Show("Invalid Interface", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -178,7 +178,7 @@ namespace WoW_Booster
                     networkInterfaceRegistryKey.Close();
                 }
             }
-            currentControlSetRegistryKey.Close();
+            interfacesRegistryKey.Close();
 
         }
 
