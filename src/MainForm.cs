@@ -50,7 +50,7 @@ namespace WoW_Booster
                         // Column order must match the designer: description, optimize checkbox
                         // defaulting to checked, then the hidden SettingID used as the registry
                         // subkey name.
-                        InterfaceDataGridView.Rows.Add((string)networkAdapterConfiguration["Description"], true, (string)networkAdapterConfiguration["SettingID"]);
+                        InterfaceDataGridView.Rows.Add(networkAdapterConfiguration["Description"], true, networkAdapterConfiguration["SettingID"]);
                         numberOfNetworkInterfaces++;
                     }
                     catch (Exception ex)
@@ -110,7 +110,7 @@ namespace WoW_Booster
         private void MainForm_Load(object sender, EventArgs e)
         {
             // Overrides the title set in the designer; the About box echoes this text.
-            this.Text = "Faster Ping v" + "0.1beta";
+            this.Text = "Faster Ping v0.1beta";
 
             GetInterfaces();
         }
@@ -129,8 +129,6 @@ namespace WoW_Booster
                 // GetInterfaces with true, and the user can only toggle it.
                 if( (bool)row.Cells["OptimizeColumn"].Value == true )
                 {
-                    networkInterfaceRegistryKey = null;
-
                     // The SettingID GUID names the adapter's subkey under
                     // Tcpip\Parameters\Interfaces; a missing subkey reports an error and skips
                     // just that row.
@@ -162,8 +160,6 @@ namespace WoW_Booster
                 
                 if( (bool)row.Cells["OptimizeColumn"].Value == true )
                 {
-                    networkInterfaceRegistryKey = null;
-
                     
                     networkInterfaceRegistryKey = interfacesRegistryKey.OpenSubKey(row.Cells["SettingIDColumn"].Value.ToString(), true);
                     if (networkInterfaceRegistryKey == null)
